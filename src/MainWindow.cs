@@ -9,6 +9,7 @@ namespace RadWindow_WPF_804450
         {
             // Loads the XAML markup; named elements such as Wind exist only after this call.
             InitializeComponent();
+            this.DataContext = new ViewModel { Dialog = new UserControl1() };
         }
     }
 }
