@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
 
@@ -25,7 +24,7 @@ namespace RadWindow_WPF_804450
 
            // The command is created once here; replacing Command later does not rebind this
            // handler.
-           Command = new DelegateCommand(new Action<object>(this.OnCommandExecuted));
+           Command = new DelegateCommand(this.OnCommandExecuted);
         }
 
         private void OnCommandExecuted(object obj)
